@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class PlayButtonScript : MonoBehaviour
+{
+    public void Jogar()
+    {
+        SceneManager.LoadScene("Jogo");
+    }
+}
