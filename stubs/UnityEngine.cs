@@ -26,7 +26,7 @@ namespace UnityEngine
 
     public static class Random
     {
-        public static int RandomRange(int min, int max) => System.Random.Shared.Next(min, max);
+        public static int Range(int min, int max) => System.Random.Shared.Next(min, max);
     }
 
     public enum KeyCode { W, S, UpArrow, DownArrow }

@@ -4,8 +4,8 @@ public class BallScript : MonoBehaviour
 {
     void Start()
     {
-        int directionX = Random.RandomRange(0, 2) == 0 ? -3 : 3;
-        int directionY = Random.RandomRange(0, 2) == 0 ? -3 : 3;
+        int directionX = Random.Range(0, 2) == 0 ? -3 : 3;
+        int directionY = Random.Range(0, 2) == 0 ? -3 : 3;
         GetComponent<Rigidbody2D>().velocity = new Vector2(directionX, directionY);
     }
 
